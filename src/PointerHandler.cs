@@ -29,6 +29,7 @@ namespace Tamlal2
             if (pShow)
             {
                 _pointer = new Pointer();
+                _pointer.ChangeColor(_pointerColor);
                 _pointer.Show();
             }
             else
