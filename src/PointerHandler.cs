@@ -50,11 +50,12 @@ namespace Tamlal2
                 // Only a changed colour is pushed to the visible marker.
                 if (_pointerColor != pui.PointerColor)
                 {
-                    _pointer.ChangeColor(pui.PointerColor);
+                    _pointer?.ChangeColor(pui.PointerColor);
                     _pointerColor = pui.PointerColor;
                 }
                 _pointerDistance = pui.PointerDistance;
             }
+            pui.Dispose();
         }
     }
 }

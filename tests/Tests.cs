@@ -9,8 +9,7 @@ namespace Tamlal2
             PointerHandler handler = new PointerHandler();
             handler.ShowPointer(true);
             Form pointer = Application.OpenForms[0];
-            Application.Idle += delegate { Application.OpenForms[1].Controls[0].Text = "25"; };
-            Application.Idle += delegate { ((Button)Application.OpenForms[1].Controls[2]).PerformClick(); };
+            Application.Idle += delegate { Application.OpenForms[1].Controls[0].Text = "25"; ((Button)Application.OpenForms[1].Controls[2]).PerformClick(); };
             handler.ShowOptions();
             handler.Down();
             handler.Down();
