@@ -44,8 +44,7 @@ namespace Tamlal2
         internal void ShowOptions()
         {
             PointerPropsUi pui = new PointerPropsUi(_pointerDistance, _pointerColor);
-            DialogResult dr = pui.ShowDialog();
-            if (dr == DialogResult.OK)
+            if (pui.ShowDialog() == DialogResult.OK)
             {
                 // Only a changed colour is pushed to the visible marker.
                 if (_pointerColor != pui.PointerColor)
